@@ -1,0 +1,7 @@
+namespace eGO.Common.Validation.ValidationTypeClasses
+{
+
+public abstract class ValidationSectionBase
+{
+}
+}
